@@ -154,6 +154,7 @@ namespace GTA_SA_Garage
                 this.ThrustZValue.Value = Aquatics.ThrustZ;
                 this.ApplyZValue.Value = Aquatics.ThrustAppZ;
                 this.PlaneValue.Value = Aquatics.AqPlaneForce;
+                this.LimitValue.Value = Aquatics.AqPlaneLimit;
                 this.OffsetValue.Value = Aquatics.AqPlaneOffset;
                 this.SoundValue.Value = Aquatics.WaveAudio;
             }
@@ -247,17 +248,17 @@ namespace GTA_SA_Garage
        
         private void CenterChanged(object sender, EventArgs e)
         {
-            Handling.CenterOfMass = new GTAVehicleProperties.V3(GravityX.Value,GravityY.Value,GravityZ.Value);
+            Handling.CenterOfMass = new GTAVehicleProperties.Vector3(GravityX.Value,GravityY.Value,GravityZ.Value);
         }
 
         private void CenterYChanged(object sender, EventArgs e)
         {
-            Handling.CenterOfMass = new GTAVehicleProperties.V3(GravityX.Value, GravityY.Value, GravityZ.Value);
+            Handling.CenterOfMass = new GTAVehicleProperties.Vector3(GravityX.Value, GravityY.Value, GravityZ.Value);
         }
 
         private void CenterZChanged(object sender, EventArgs e)
         {
-            Handling.CenterOfMass = new GTAVehicleProperties.V3(GravityX.Value, GravityY.Value, GravityZ.Value);
+            Handling.CenterOfMass = new GTAVehicleProperties.Vector3(GravityX.Value, GravityY.Value, GravityZ.Value);
         }
 
         private void PercentChanged(object sender, EventArgs e)

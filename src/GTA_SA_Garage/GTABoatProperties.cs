@@ -125,7 +125,7 @@ namespace GTA_SA_Garage
 		/// <returns>String representing this object to put in handling.cfg</returns>
 		public string ToDatLine()
 		{
-			string toReturn = ";";
+			string toReturn = "%"+seperator;
 			toReturn += this.Name+seperator;
 			toReturn += replaceDashToSplash(this.thrustY) + seperator; 
 			toReturn += replaceDashToSplash(this.thrustZ) + seperator; 
@@ -140,15 +140,15 @@ namespace GTA_SA_Garage
 		}
 
 		private string replaceDashToSplash(decimal toConvert){
-			return toConvert.ToString().Replace("-","/");
+			return toConvert.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 		private decimal replaceSplashToDash(string toConvert){
-			return decimal.Parse(toConvert.Replace("/","-"));
+			return decimal.Parse(toConvert.Replace("/","-"), System.Globalization.CultureInfo.InvariantCulture);
 		}
 		public GTABoatProperties(string row, int occurenceNumInMaster)
 		{
 			string[] columns = System.Text.RegularExpressions.Regex.Split(row, seperator);
-			if(columns[0] == "$" && columns.Length == 16)
+			if(columns[0] == "%" && columns.Length == 16)
 			{
 				this.occurenceNumInMaster = occurenceNumInMaster;
 				name = columns[1];

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text.RegularExpressions;
 
 namespace GTA_SA_Garage
@@ -23,7 +24,7 @@ namespace GTA_SA_Garage
         private decimal m_velocity;              //Top Speed / FLOAT
         private decimal m_acceleration;          //Acceleration/ FLOAT
         private decimal m_engineInertia;         //Engine Accel / FLOAT
-        private GTAVehicleProperties.DriveAxle2 m_driveAxle; //Drive Type / CHAR
+        private GTAVehicleProperties.DriveType m_driveAxle; //Drive Type / CHAR
         private GTAVehicleProperties.EngineType m_engine;    //Engine Type / CHAR
 
         private decimal m_brakeForce;            //Brake Deceleration
@@ -100,7 +101,7 @@ namespace GTA_SA_Garage
         public decimal Velocity { get { return m_velocity; } set { m_velocity = value; } }
         public decimal Acceleration { get { return m_acceleration; } set { m_acceleration = value; } }
         public decimal EngineInertia { get { return m_engineInertia; } set { m_engineInertia = value; } }
-        public DriveAxle2 DriveAxle { get { return m_driveAxle; } set { m_driveAxle = value; } }
+        public DriveType DriveAxle { get { return m_driveAxle; } set { m_driveAxle = value; } }
         public EngineType Engine { get { return m_engine; } set { m_engine = value; } }
 
         public decimal BrakeForce { get { return m_brakeForce; } set { m_brakeForce = value; } } 
@@ -184,7 +185,7 @@ namespace GTA_SA_Garage
 
         private string parseDecimal(decimal input)
         {
-            return input.ToString().Replace(StringDecoder.Decode("-"), StringDecoder.Decode("/"));
+            return input.ToString(CultureInfo.InvariantCulture);
         }
 
         private string parseInt(int input)
@@ -197,10 +198,10 @@ namespace GTA_SA_Garage
             return input.ToString();
         }
 
-        private string parseDriveAxle(GTAVehicleProperties.DriveAxle2 input)
+        private string parseDriveAxle(GTAVehicleProperties.DriveType input)
         {
-            return input == GTAVehicleProperties.DriveAxle2.AllWheel ? StringDecoder.Decode("5") :
-                  (input == GTAVehicleProperties.DriveAxle2.Standard ? StringDecoder.Decode("S") : StringDecoder.Decode("G"));
+            return input == GTAVehicleProperties.DriveType.FourWheel ? StringDecoder.Decode("5") :
+                  (input == GTAVehicleProperties.DriveType.Rear ? StringDecoder.Decode("S") : StringDecoder.Decode("G"));
         }
 
         private string parseEngineType(GTAVehicleProperties.EngineType input)
@@ -216,7 +217,7 @@ namespace GTA_SA_Garage
 
         private decimal parseDecimal(string input)
         {
-            return decimal.Parse(input.Replace(StringDecoder.Decode("/"), StringDecoder.Decode("-")));
+            return decimal.Parse(input, CultureInfo.InvariantCulture);
         }
 
         private int parseInt(string input)
@@ -236,17 +237,17 @@ namespace GTA_SA_Garage
 
         //parse Enum here
 
-        private DriveAxle2 parseDriveAxle(string input)
+        private DriveType parseDriveAxle(string input)
         {
-            return input == StringDecoder.Decode("5") ? DriveAxle2.AllWheel :
-                  (input == StringDecoder.Decode("S") ? DriveAxle2.Standard : DriveAxle2.Unspecified);
+            return input == StringDecoder.Decode("5") ? DriveType.FourWheel :
+                  (input == StringDecoder.Decode("S") ? DriveType.Rear : DriveType.Front);
         }
 
 
         private EngineType parseEngineType(string input)
         {
             return input == StringDecoder.Decode("E") ? EngineType.Petrol :
-                  (input == StringDecoder.Decode("D") ? EngineType.Diesel : EngineType.None);
+                  (input == StringDecoder.Decode("D") ? EngineType.Diesel : EngineType.Electric);
         }
 
 
@@ -288,16 +289,16 @@ namespace GTA_SA_Garage
 
         public int VLine { get { return m_vehicleHandlingLineNo; } }
 
-        public enum DriveAxle2
+        public enum DriveType
         {
-            Unspecified = 0,
-            Standard = 1,
-            AllWheel = 2
+            Front = 0,
+            Rear = 1,
+            FourWheel = 2
         }
 
         public enum EngineType
         {
-            None = 0,
+            Electric = 0,
             Petrol = 1,
             Diesel = 2
         }
