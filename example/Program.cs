@@ -19,8 +19,9 @@ namespace Example
             }
             string path = args[0], name = args[1];
             string[] lines = File.ReadAllLines(path);
-            int vehicleLine = Array.FindIndex(lines, line => Columns(line).Length > 0 && Columns(line)[0] == name);
-            int boatLine = Array.FindIndex(lines, line => Columns(line).Length > 1 && Columns(line)[0] == "%" && Columns(line)[1] == name);
+            string[][] rows = Array.ConvertAll(lines, Columns);
+            int vehicleLine = Array.FindIndex(rows, columns => columns.Length > 0 && columns[0] == name);
+            int boatLine = Array.FindIndex(rows, columns => columns.Length > 1 && columns[0] == "%" && columns[1] == name);
             if (vehicleLine < 0 || boatLine < 0)
             {
                 Console.WriteLine(path + " has no vehicle row and boat row for " + name);
