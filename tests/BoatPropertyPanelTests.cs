@@ -59,6 +59,18 @@ namespace HandlingEditor.Tests
         }
 
         [Fact]
+        public void PriceTypedAboveWhatTheRowHoldsStopsAtItsLargest()
+        {
+            using (var panel = ShowRows(new GTAVehicleProperties(Rows.Vehicle, 12)))
+            {
+                var cost = Find<NumericUpDown>(panel, "CostValue");
+                cost.Text = "5000000000";
+                Assert.Equal(4294967295m, cost.Value);
+                Assert.Equal(uint.MaxValue, panel.Vehicle.Price);
+            }
+        }
+
+        [Fact]
         public void ValueOutsideAControlsRangeIsRefused()
         {
             var vehicle = new GTAVehicleProperties(Rows.Vehicle, 12);

@@ -662,7 +662,7 @@ namespace GTA_SA_Garage
             // 
             this.CostValue.ForeColor = SystemColors.HotTrack;
             this.CostValue.Location = new Point(140, 248);
-            this.CostValue.Maximum = 999999999999M;
+            this.CostValue.Maximum = 4294967295M;
             this.CostValue.Minimum = 1M;
             this.CostValue.Name = "CostValue";
             this.CostValue.Size = new Size(171, 22);
