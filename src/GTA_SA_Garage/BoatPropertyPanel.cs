@@ -168,11 +168,11 @@ namespace GTA_SA_Garage
 
         #region Conversions
 
-        private decimal Submerged(int value) { return (decimal)value; }
+        private decimal Submerged(int value) { return value; }
 
         private int SubmergedInt(decimal value) { return (int)value; }
 
-        private uint ChanceInt(decimal value) { return (uint)value; }
+        private uint UnsignedInt(decimal value) { return (uint)value; }
 
         private GTAVehicleProperties.DriveType DriveFlags(int index)
         {
@@ -246,7 +246,7 @@ namespace GTA_SA_Garage
             Handling.Drag = DragValue.Value;
         }
        
-        private void CenterChanged(object sender, EventArgs e)
+        private void CenterXChanged(object sender, EventArgs e)
         {
             Handling.CenterOfMass = new GTAVehicleProperties.Vector3(GravityX.Value,GravityY.Value,GravityZ.Value);
         }
@@ -278,7 +278,7 @@ namespace GTA_SA_Garage
 
         private void PriceChanged(object sender, EventArgs e)
         {
-            Handling.Price = ChanceInt(CostValue.Value);
+            Handling.Price = UnsignedInt(CostValue.Value);
         }
 
         private void EngineChanged(object sender, EventArgs e)
@@ -324,7 +324,7 @@ namespace GTA_SA_Garage
 
         private void GearChange(object sender, EventArgs e)
         {
-            Handling.Gears = ChanceInt(GearValue.Value);
+            Handling.Gears = UnsignedInt(GearValue.Value);
         }
 
         private void SteerChanged(object sender, EventArgs e)
@@ -361,7 +361,7 @@ namespace GTA_SA_Garage
             Handling.SuspensionDamping = TravelValue.Value;
         }
 
-        private void SpeedValueChanged(object sender, EventArgs e)
+        private void HighSpeedChanged(object sender, EventArgs e)
         {
             Handling.SuspensionHighSpeed = HighSpeedValue.Value;
         }
@@ -843,7 +843,7 @@ namespace GTA_SA_Garage
             this.GravityX.TextAlign = HorizontalAlignment.Right;
             this.GravityX.ThousandsSeparator = true;
             this.GravityX.UpDownAlign = LeftRightAlignment.Left;
-            this.GravityX.ValueChanged += new EventHandler(this.CenterChanged);
+            this.GravityX.ValueChanged += new EventHandler(this.CenterXChanged);
             // 
             // CenterLabel
             // 
@@ -1731,7 +1731,7 @@ namespace GTA_SA_Garage
             this.HighSpeedValue.ThousandsSeparator = true;
             this.HighSpeedValue.UpDownAlign = LeftRightAlignment.Left;
             this.HighSpeedValue.Value = 10M;
-            this.HighSpeedValue.ValueChanged += new EventHandler(this.SpeedValueChanged);
+            this.HighSpeedValue.ValueChanged += new EventHandler(this.HighSpeedChanged);
             // 
             // TravelValue
             // 
