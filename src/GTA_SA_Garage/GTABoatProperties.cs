@@ -8,7 +8,7 @@ namespace GTA_SA_Garage
 		private string name;
 
 		private const string seperator = " ";
-		private string watercolors;
+		private string remainingColumns;
 		
 		private int occurenceNumInMaster = 0;
 
@@ -127,19 +127,19 @@ namespace GTA_SA_Garage
 		{
 			string toReturn = "%"+seperator;
 			toReturn += this.Name+seperator;
-			toReturn += replaceDashToSplash(this.thrustY) + seperator; 
-			toReturn += replaceDashToSplash(this.thrustZ) + seperator; 
-			toReturn += replaceDashToSplash(this.thrustAppZ) + seperator; 
-			toReturn += replaceDashToSplash(this.aqPlaneForce) + seperator; 
-			toReturn += replaceDashToSplash(this.aqPlaneLimit) + seperator; 
-			toReturn += replaceDashToSplash(this.aqPlaneOffset) + seperator; 
-			toReturn += replaceDashToSplash(this.waveAudio) + seperator; 
-			toReturn += watercolors;
+			toReturn += formatDecimal(this.thrustY) + seperator; 
+			toReturn += formatDecimal(this.thrustZ) + seperator; 
+			toReturn += formatDecimal(this.thrustAppZ) + seperator; 
+			toReturn += formatDecimal(this.aqPlaneForce) + seperator; 
+			toReturn += formatDecimal(this.aqPlaneLimit) + seperator; 
+			toReturn += formatDecimal(this.aqPlaneOffset) + seperator; 
+			toReturn += formatDecimal(this.waveAudio) + seperator; 
+			toReturn += remainingColumns;
 
 			return toReturn;
 		}
 
-		private string replaceDashToSplash(decimal toConvert){
+		private string formatDecimal(decimal toConvert){
 			return toConvert.ToString(System.Globalization.CultureInfo.InvariantCulture);
 		}
 		private decimal replaceSplashToDash(string toConvert){
@@ -159,7 +159,7 @@ namespace GTA_SA_Garage
 				aqPlaneLimit = replaceSplashToDash(columns[6]);
 				aqPlaneOffset = replaceSplashToDash(columns[7]);
 				waveAudio = replaceSplashToDash(columns[8]);
-				watercolors = columns[9]+seperator+
+				remainingColumns = columns[9]+seperator+
 							  columns[10]+seperator+
 							  columns[11]+seperator+
 							  columns[12]+seperator+

@@ -46,7 +46,7 @@ namespace GTA_SA_Garage
 
         private uint  m_price;                   //Cost
 
-        private string m_wheelCollison;          //Remaining unparsed columns
+        private string m_remainingColumns;      //Remaining unparsed columns
 
         //Implementation Vars
         private int m_vehicleHandlingLineNo;
@@ -168,7 +168,7 @@ namespace GTA_SA_Garage
                 //and last but not least...
                 m_price = parseUInt(parsedData[30]);
                 //And the unparsed string contain the rest.
-                m_wheelCollison = parsedData[31] + VHSeperator
+                m_remainingColumns = parsedData[31] + VHSeperator
                     + parsedData[32] + VHSeperator
                     + parsedData[33] + VHSeperator
                     + parsedData[34] + VHSeperator
@@ -284,7 +284,7 @@ namespace GTA_SA_Garage
             + parseDecimal(this.m_seatOffset) + VHSeperator
             + parseDecimal(this.m_destructibility) + VHSeperator
             + parseUInt(this.m_price) + VHSeperator
-            + this.m_wheelCollison;
+            + this.m_remainingColumns;
         }
 
         public int VLine { get { return m_vehicleHandlingLineNo; } }
