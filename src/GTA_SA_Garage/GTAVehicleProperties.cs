@@ -46,7 +46,7 @@ namespace GTA_SA_Garage
 
         private uint  m_price;                   //Cost
 
-        private string m_remainingColumns;      //Remaining unparsed columns
+        private string m_remainingColumns;       //Remaining unparsed columns
 
         //Implementation Vars
         private int m_vehicleHandlingLineNo;
